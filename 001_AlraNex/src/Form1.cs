@@ -13,7 +13,13 @@ namespace AlraNex
 
             // Device-change messages are passed to the HID helper before the base handler, so plug
             // and unplug events are seen even if the base class acts on them too.
+            bool attached = a_usbHidCommunication.isDeviceAttached();
             a_usbHidCommunication.handleDeviceChangeMessages(ref m, 1155, 22289);
+            Module1.QQQQ = a_usbHidCommunication.isDeviceAttached() ? 1 : 0;
+            if (attached && Module1.QQQQ == 0)
+            {
+                new MyForm8().Show(this);
+            }
             base.WndProc(ref m);
         }
 
@@ -220,6 +226,27 @@ namespace AlraNex
                 myf.Show(this);
 
             }
+        }
+
+        private void серверОбновленийToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            MyForm4 myf;
+            myf = new MyForm4();
+            myf.Show(this);
+        }
+
+        private void задатьToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            MyForm6 myf;
+            myf = new MyForm6();
+            myf.Show(this);
+        }
+
+        private void мобильныйИнтернетToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            MyForm9 myf;
+            myf = new MyForm9();
+            myf.Show(this);
         }
 
         private void загрузитьНастройкиИзФайлаToolStripMenuItem_Click(object sender, EventArgs e)

@@ -205,6 +205,13 @@ namespace AlraNex
 		private Button button1;
 		private Label label2;
 
+		private void button1_Click(object sender, EventArgs e)
+		{
+			// 42 tells Program.Main that the access code was entered.
+			Module1.CONTROL = 42;
+			this.Close();
+		}
+
 		private void button2_Click(object sender, EventArgs e)
 		{
 

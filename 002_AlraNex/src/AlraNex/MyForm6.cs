@@ -105,6 +105,13 @@ namespace AlraNex
 			}
 		}
 
+		private void button1_Click(object sender, EventArgs e)
+		{
+			// The typed values stay in the public text boxes for the exchange with the device.
+			base.DialogResult = DialogResult.OK;
+			base.Close();
+		}
+
 		[HandleProcessCorruptedStateExceptions]
 		protected override void Dispose(bool A_0)
 		{

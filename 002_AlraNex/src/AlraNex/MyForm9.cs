@@ -201,6 +201,20 @@ namespace AlraNex
 			}
 		}
 
+		private void button1_Click(object sender, EventArgs e)
+		{
+			// The typed values stay in the public text boxes for the exchange with the device.
+			base.DialogResult = DialogResult.OK;
+			base.Close();
+		}
+
+		private void button2_Click(object sender, EventArgs e)
+		{
+			this.textBox1.Text = "";
+			this.textBox2.Text = "";
+			this.textBox3.Text = "";
+		}
+
 		[HandleProcessCorruptedStateExceptions]
 		protected override void Dispose(bool A_0)
 		{

@@ -1,0 +1,74 @@
+namespace AlraNex
+{
+	using System;
+	using System.ComponentModel;
+	using System.Drawing;
+	using System.Runtime.ExceptionServices;
+	using System.Windows.Forms;
+
+	public class MyForm11 : Form
+	{
+		private Container components;
+
+		public MyForm11()
+		{
+			bool initialized = false;
+			try
+			{
+				this.InitializeComponent();
+				initialized = true;
+			}
+			finally
+			{
+				if (!initialized)
+				{
+					base.Dispose(true);
+				}
+			}
+		}
+
+		private void CleanupComponents()
+		{
+			Module1.getFocusmenu = 0;
+			Container container = this.components;
+			if (container != null)
+			{
+				container.Dispose();
+			}
+		}
+
+		private void InitializeComponent()
+		{
+			base.SuspendLayout();
+			base.AutoScaleDimensions = new SizeF(8f, 16f);
+			base.AutoScaleMode = AutoScaleMode.Font;
+			base.ClientSize = new Size(480, 145);
+			base.FormBorderStyle = FormBorderStyle.FixedDialog;
+			base.MaximizeBox = false;
+			base.MinimizeBox = false;
+			base.Name = "MyForm11";
+			base.StartPosition = FormStartPosition.CenterScreen;
+			this.Text = "MyForm11";
+			base.ResumeLayout(false);
+			base.PerformLayout();
+		}
+
+		[HandleProcessCorruptedStateExceptions]
+		protected override void Dispose(bool A_0)
+		{
+			if (A_0)
+			{
+				try
+				{
+					this.CleanupComponents();
+					return;
+				}
+				finally
+				{
+					base.Dispose(A_0);
+				}
+			}
+			base.Dispose(A_0);
+		}
+	}
+}
