@@ -35,8 +35,10 @@ namespace AlraNex.Tests
             Assert.Equal(69, Module1.lang);
             Assert.Equal("  Remote Start   ", Get<ToolStripMenuItem>(main, "запускToolStripMenuItem").Text);
             Assert.Equal("Immobilizer bypass: Disable", Get<ToolStripMenuItem>(main, "бесключевойОбходИммобилайзераЗапрещенToolStripMenuItem").Text);
-            ToolStripMenuItem deep = Get<ToolStripMenuItem>(main, "часовойПоясUTC12ToolStripMenuItem1");
-            Assert.Equal("Time zone (UTC-12)", deep.Text);
+            Assert.Equal("Time zone (UTC-12)", Get<ToolStripMenuItem>(main, "часовойПоясUTC12ToolStripMenuItem1").Text);
+            ToolStripMenuItem deep = Get<ToolStripMenuItem>(main, "вход_1_режим_2");
+            Assert.Equal("Input 1 - Hood", deep.Text);
+            Assert.Same(Get<ToolStripMenuItem>(main, "настройкиToolStripMenuItem"), deep.OwnerItem.OwnerItem.OwnerItem);
             Assert.Equal("Enter car's number", Get<Button>(main, "button2").Text);
             Assert.Equal("CAN module", Get<Label>(main, "label16").Text);
         }
