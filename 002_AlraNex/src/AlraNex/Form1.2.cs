@@ -102,7 +102,7 @@ namespace AlraNex
 
 
             имитацияДвериToolStripMenuItem.Text = "Door opening simulation";
-            имитацияОткрытияДвериПриАвтозапускеToolStripMenuItem.Text = "Door opening simulation after Remote Start";
+            имитацияОткрытияДвериПриАвтозапускеToolStripMenuItem.Text = "Door opening simulation at Remote Start";
             имитацияОткрытияДвериЗапрещенаToolStripMenuItem.Text = "Door opening simulation: Disable";
             имитацияДвериПослеТурботаймераToolStripMenuItem.Text = "Door opening simulation after Turbo Timer / Ready Mode";
             имитацияДвериПослеАвтозапускаToolStripMenuItem.Text = "Door opening simulation after Remote Start";
@@ -119,8 +119,7 @@ namespace AlraNex
 
 
             обогревСиденийПриАвтозапускеToolStripMenuItem.Text = "Heated seats at warm-up";
-            // This item is given the same caption as the item on the line above.
-            количествоИмпульсовУправленияToolStripMenuItem.Text = "Heated seats at warm-up";
+            количествоИмпульсовУправленияToolStripMenuItem.Text = "Number of control pulses";
             количествоИмпульсовУправления1ИмпульсToolStripMenuItem.Text = "Number of control pulses: 1 pulse";
             количествоИмпульсовУправления2ИмпульсаToolStripMenuItem.Text = "Number of control pulses: 2 pulses";
             количествоИмпульсовУправления3ИмпульсаToolStripMenuItem.Text = "Number of control pulses: 3 pulses";
