@@ -7,10 +7,13 @@ namespace AlraNex
     {
         private IContainer components;
 
+        /// <summary>
+        /// Disposes only the designer container; controls outside it stay alive.
+        /// </summary>
         private void DisposeComponents()
         {
-            IContainer container = this.components;
-            // Null when the form never created any components, so there is nothing to release.
+            IContainer container = components;
+            // components is null until something is added to it.
             if (container != null)
             {
                 // Disposing the container also disposes every component added to it.
