@@ -10,7 +10,7 @@ public static class Module1
 	public static int lang = 82;
 
 	// 0 while no device is attached.
-	public static int QQQQ;
+	public static int deviceAttached;
 
 	// 42 = access code entered, 35 = exit.
 	public static sbyte CONTROL;

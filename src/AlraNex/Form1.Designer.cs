@@ -51,7 +51,7 @@ namespace AlraNex
 			снятиеСОхраныНаЗапущенномДвигателеРазрешеноToolStripMenuItem,
 			включениеПодогревателяНаЗапущенномДвигателеРазрешеноToolStripMenuItem,
 			выключениеПодогревателяНаЗапущенномДвигателеРазрешеноToolStripMenuItem, запускДвигателяДозвономToolStripMenuItem,
-			запускДвигателяДозвономЗазрешеноToolStripMenuItem, запускДвигателяДозвономРазрешеноToolStripMenuItem,
+			запускДвигателяДозвономЗапрещеноToolStripMenuItem, запускДвигателяДозвономРазрешеноToolStripMenuItem,
 			постановкаВОхрануНаОстановленномДвигателеРазрешеноToolStripMenuItem,
 			снятиеСОхраныНаОстановленномДвигателеРазрешеноToolStripMenuItem,
 			включениеПодогревателяНаОстановленномДвигателеРазрешеноToolStripMenuItem,
@@ -640,7 +640,7 @@ namespace AlraNex
 			корректировкаВольтметраНа04ВToolStripMenuItem1, корректировкаВольтметраНа05ВToolStripMenuItem1,
 			корректировкаВольтметраНа06ВToolStripMenuItem1, корректировкаВольтметраНа07ВToolStripMenuItem1,
 			корректировкаВольтметраНа08ВToolStripMenuItem1, корректировкаВольтметраНа09ВToolStripMenuItem1,
-			связьСПользователебЛОКИРОВКАВЫКЛЮЧЕНАСМСИЗвонокToolStripMenuItem, включеноЗажиганиеToolStripMenuItem,
+			связьСПользователемToolStripMenuItem, включеноЗажиганиеToolStripMenuItem,
 			тревогаЗАЖИГАНИЕВыключеноToolStripMenuItem, тревогаЗАЖИГАНИЕСМСToolStripMenuItem,
 			тревогаЗАЖИГАНИЕЗвонокToolStripMenuItem, тревогаЗАЖИГАНИЕКороткийЗвонокToolStripMenuItem,
 			тревогаЗАЖИГАНИЕЭкраннаяСМСToolStripMenuItem, тревогаЗАЖИГАНИЕСМСИЗвонокToolStripMenuItem,
@@ -812,12 +812,12 @@ namespace AlraNex
 			времяПоискаМетки25СекундToolStripMenuItem, времяПоискаМетки30СекундToolStripMenuItem, управлениеToolStripMenuItem,
 			запуститьДвигательToolStripMenuItem, остановитьДвигательToolStripMenuItem, включитьПодогревательToolStripMenuItem,
 			прекратитьПодогревToolStripMenuItem, снятоСОхраныToolStripMenuItem, режимОхранаToolStripMenuItem,
-			управлениеБагажникобЛОКИРОВКАВЫКЛЮЧЕНАСМСИЗвонокToolStripMenuItem, включитьБлокировкуToolStripMenuItem,
+			управлениеБагажникомToolStripMenuItem1, включитьБлокировкуToolStripMenuItem,
 			выключитьБлокировкуToolStripMenuItem, заблокироватьKeylessCANToolStripMenuItem,
 			разблокироватьKeylessCANToolStripMenuItem, узнатьБалансToolStripMenuItem, обменТелефоновToolStripMenuItem,
 			запросСостоянияToolStripMenuItem, запросКоординатToolStripMenuItem,
-			включитьСервисныйРежибЛОКИРОВКАВЫКЛЮЧЕНАСМСИЗвонокToolStripMenuItem,
-			выключитьСервисныйРежибЛОКИРОВКАВЫКЛЮЧЕНАСМСИЗвонокToolStripMenuItem, тестВидимостиШтатныхКнопокToolStripMenuItem,
+			включитьСервисныйРежимToolStripMenuItem,
+			выключитьСервисныйРежимToolStripMenuItem, тестВидимостиШтатныхКнопокToolStripMenuItem,
 			имитацияОткрытияДвериCANToolStripMenuItem, посигналитьКлаксономCANToolStripMenuItem,
 			моргнутьАварийкойCANToolStripMenuItem, поднятьСтеклаCANToolStripMenuItem,
 			вкключитьОбогревСиденийCANToolStripMenuItem, включитьОбогревРуляCANToolStripMenuItem,
@@ -846,7 +846,7 @@ namespace AlraNex
 			}
 			// WM_DEVICECHANGE reports only changes, so a device plugged in before the start is looked for here.
 			this.a_usbHidCommunication.findDevice(1155, 22289);
-			Module1.QQQQ = this.a_usbHidCommunication.isDeviceAttached() ? 1 : 0;
+			Module1.deviceAttached = this.a_usbHidCommunication.isDeviceAttached() ? 1 : 0;
 		}
 
 		protected override void Dispose(bool disposing)
@@ -954,7 +954,7 @@ namespace AlraNex
 						(включениеПодогревателяНаЗапущенномДвигателеРазрешеноToolStripMenuItem = new ToolStripMenuItem("Включение подогревателя на запущенном двигателе разрешено")),
 						(выключениеПодогревателяНаЗапущенномДвигателеРазрешеноToolStripMenuItem = new ToolStripMenuItem("Выключение подогревателя на запущенном двигателе разрешено")))),
 					(запускДвигателяДозвономToolStripMenuItem = new ToolStripMenuItem("Запуск двигателя дозвоном", null,
-						(запускДвигателяДозвономЗазрешеноToolStripMenuItem = new ToolStripMenuItem("Запуск двигателя дозвоном зазрешено")),
+						(запускДвигателяДозвономЗапрещеноToolStripMenuItem = new ToolStripMenuItem("Запуск двигателя дозвоном зазрешено")),
 						(запускДвигателяДозвономРазрешеноToolStripMenuItem = new ToolStripMenuItem("Запуск двигателя дозвоном разрешено")),
 						(постановкаВОхрануНаОстановленномДвигателеРазрешеноToolStripMenuItem = new ToolStripMenuItem("Постановка в охрану на остановленном двигателе разрешено")),
 						(снятиеСОхраныНаОстановленномДвигателеРазрешеноToolStripMenuItem = new ToolStripMenuItem("Снятие с охраны на остановленном двигателе разрешено")),
@@ -2198,7 +2198,7 @@ namespace AlraNex
 							(корректировкаВольтметраНа08ВToolStripMenuItem1 = new ToolStripMenuItem("Корректировка вольтметра на 08 В")),
 							(корректировкаВольтметраНа09ВToolStripMenuItem1 = new ToolStripMenuItem("Корректировка вольтметра на 09 В")))))))),
 				// Notifications
-				(связьСПользователебЛОКИРОВКАВЫКЛЮЧЕНАСМСИЗвонокToolStripMenuItem = new ToolStripMenuItem("Связь с пользователем", null,
+				(связьСПользователемToolStripMenuItem = new ToolStripMenuItem("Связь с пользователем", null,
 					(включеноЗажиганиеToolStripMenuItem = new ToolStripMenuItem("Включено зажигание", null,
 						(тревогаЗАЖИГАНИЕВыключеноToolStripMenuItem = new ToolStripMenuItem("Тревога ЗАЖИГАНИЕ выключено")),
 						(тревогаЗАЖИГАНИЕСМСToolStripMenuItem = new ToolStripMenuItem("Тревога ЗАЖИГАНИЕ СМС")),
@@ -2563,7 +2563,7 @@ namespace AlraNex
 					(прекратитьПодогревToolStripMenuItem = new ToolStripMenuItem("Прекратить подогрев")),
 					(снятоСОхраныToolStripMenuItem = new ToolStripMenuItem("Снято с охраны")),
 					(режимОхранаToolStripMenuItem = new ToolStripMenuItem("Режим охрана")),
-					(управлениеБагажникобЛОКИРОВКАВЫКЛЮЧЕНАСМСИЗвонокToolStripMenuItem = new ToolStripMenuItem("Управление багажником")),
+					(управлениеБагажникомToolStripMenuItem1 = new ToolStripMenuItem("Управление багажником")),
 					(включитьБлокировкуToolStripMenuItem = new ToolStripMenuItem("Включить блокировку")),
 					(выключитьБлокировкуToolStripMenuItem = new ToolStripMenuItem("Выключить блокировку")),
 					(заблокироватьKeylessCANToolStripMenuItem = new ToolStripMenuItem("Заблокировать Keyless CAN")),
@@ -2572,8 +2572,8 @@ namespace AlraNex
 					(обменТелефоновToolStripMenuItem = new ToolStripMenuItem("Обмен телефонов")),
 					(запросСостоянияToolStripMenuItem = new ToolStripMenuItem("Запрос состояния")),
 					(запросКоординатToolStripMenuItem = new ToolStripMenuItem("Запрос координат")),
-					(включитьСервисныйРежибЛОКИРОВКАВЫКЛЮЧЕНАСМСИЗвонокToolStripMenuItem = new ToolStripMenuItem("Включить сервисный режим")),
-					(выключитьСервисныйРежибЛОКИРОВКАВЫКЛЮЧЕНАСМСИЗвонокToolStripMenuItem = new ToolStripMenuItem("Выключить сервисный режим")),
+					(включитьСервисныйРежимToolStripMenuItem = new ToolStripMenuItem("Включить сервисный режим")),
+					(выключитьСервисныйРежимToolStripMenuItem = new ToolStripMenuItem("Выключить сервисный режим")),
 					(тестВидимостиШтатныхКнопокToolStripMenuItem = new ToolStripMenuItem("Тест видимости штатных кнопок")),
 					(имитацияОткрытияДвериCANToolStripMenuItem = new ToolStripMenuItem("Имитация открытия двери CAN")),
 					(посигналитьКлаксономCANToolStripMenuItem = new ToolStripMenuItem("Посигналить клаксоном CAN")),

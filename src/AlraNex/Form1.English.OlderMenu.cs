@@ -22,7 +22,7 @@ namespace AlraNex
             // entries, so keep it when editing these strings or the bar layout will shift.
             запускToolStripMenuItem.Text = "  Remote Start  ";
             настройкиToolStripMenuItem.Text = "    Settings    ";
-            связьСПользователебЛОКИРОВКАВЫКЛЮЧЕНАСМСИЗвонокToolStripMenuItem.Text = " Notifications ";
+            связьСПользователемToolStripMenuItem.Text = " Notifications ";
             подогревательToolStripMenuItem.Text = "     Heater     ";
             управлениеToolStripMenuItem.Text = "    Control   ";
             интернетToolStripMenuItem.Text = "     GPRS     ";
@@ -45,10 +45,9 @@ namespace AlraNex
             снятиеСОхраныНаЗапущенномДвигателеРазрешеноToolStripMenuItem.Text = "Disarming when the engine is running: Enable";
             включениеПодогревателяНаЗапущенномДвигателеРазрешеноToolStripMenuItem.Text = "Heater ON when the engine is running: Enable";
             выключениеПодогревателяНаЗапущенномДвигателеРазрешеноToolStripMenuItem.Text = "Heater OFF when the engine is running: Enable";
-            // The same pattern while the engine is off. The field whose name contains "Зазрешено"
-            // carries the Disable caption, as its position in the group shows.
+            // The same pattern while the engine is off.
             запускДвигателяДозвономToolStripMenuItem.Text = "Short call when the engine in OFF";
-            запускДвигателяДозвономЗазрешеноToolStripMenuItem.Text = "Short call when the engine in OFF: Disable";
+            запускДвигателяДозвономЗапрещеноToolStripMenuItem.Text = "Short call when the engine in OFF: Disable";
             запускДвигателяДозвономРазрешеноToolStripMenuItem.Text = "Engine start by a short call: Enable";
             постановкаВОхрануНаОстановленномДвигателеРазрешеноToolStripMenuItem.Text = "Arming when the engine is OFF: Enable";
             снятиеСОхраныНаОстановленномДвигателеРазрешеноToolStripMenuItem.Text = "Disarming when the engine is OFF: Enable";
@@ -231,8 +230,8 @@ namespace AlraNex
             выход2ЗакрытьЦЗToolStripMenuItem.Text = "(+) Output 2: Door lock";
             выход2ОткрытьЦЗToolStripMenuItem.Text = "(+) Output 2: Door unlock";
             выход2ИмитацииОткрытияДвериToolStripMenuItem.Text = "(+) Output 2: Door opening simulation";
-            выход2УправлениеПодогревателебЛОКИРОВКАВЫКЛЮЧЕНАСМСИЗвонокToolStripMenuItem.Text = "(+) Output 2: Heater control";
-            выход2УправлениеБагажникобЛОКИРОВКАВЫКЛЮЧЕНАСМСИЗвонокToolStripMenuItem.Text = "(+) Output 2: Trunk control";
+            выход2УправлениеПодогревателемToolStripMenuItem.Text = "(+) Output 2: Heater control";
+            выход2УправлениеБагажникомToolStripMenuItem.Text = "(+) Output 2: Trunk control";
             выход2АксессуарыToolStripMenuItem.Text = "(+) Output 2: Accessories";
             выход2ЗажиганиеToolStripMenuItem.Text = "(+) Output 2: Ignition";
             выход2СтартерToolStripMenuItem.Text = "(+) Output 2: Starter";
@@ -249,8 +248,8 @@ namespace AlraNex
             выход1ЗакрытьЦЗToolStripMenuItem.Text = "(-) Output 1: Door lock";
             выход1ОткрытьЦЗToolStripMenuItem.Text = "(-) Output 1: Door unlock";
             выход1ИмитацииОткрытияДвериToolStripMenuItem.Text = "(-) Output 1: Door opening simulation";
-            выход1УправлениеПодогревателебЛОКИРОВКАВЫКЛЮЧЕНАСМСИЗвонокToolStripMenuItem.Text = "(-) Output 1: Heater control";
-            выход1УправлениеБагажникобЛОКИРОВКАВЫКЛЮЧЕНАСМСИЗвонокToolStripMenuItem.Text = "(-) Output 1: Trunk control";
+            выход1УправлениеПодогревателемToolStripMenuItem.Text = "(-) Output 1: Heater control";
+            выход1УправлениеБагажникомToolStripMenuItem.Text = "(-) Output 1: Trunk control";
             // This field, к5, is the Accessories entry of the Output 1 list, as its caption shows.
             к5ToolStripMenuItem.Text = "(-) Output 1: Accessories";
             выход1ЗажиганиеToolStripMenuItem.Text = "(-) Output 1: Ignition";
@@ -630,7 +629,7 @@ namespace AlraNex
             прекратитьПодогревToolStripMenuItem.Text = "Turn Heater OFF";
             снятоСОхраныToolStripMenuItem.Text = "Arm";
             режимОхранаToolStripMenuItem.Text = "Disarm";
-            управлениеБагажникобЛОКИРОВКАВЫКЛЮЧЕНАСМСИЗвонокToolStripMenuItem.Text = "Trunk Control";
+            управлениеБагажникомToolStripMenuItem1.Text = "Trunk Control";
             включитьБлокировкуToolStripMenuItem.Text = "Block Engine";
             выключитьБлокировкуToolStripMenuItem.Text = "Unblock Engine";
             узнатьБалансToolStripMenuItem.Text = "Check Balance";
@@ -638,8 +637,8 @@ namespace AlraNex
             запросСостоянияToolStripMenuItem.Text = "Status Request";
             запросВсехНастроекToolStripMenuItem.Text = "Request All Settings";
             запросКоординатToolStripMenuItem.Text = "Location Request";
-            включитьСервисныйРежибЛОКИРОВКАВЫКЛЮЧЕНАСМСИЗвонокToolStripMenuItem.Text = "Turn ON Valet Mode";
-            выключитьСервисныйРежибЛОКИРОВКАВЫКЛЮЧЕНАСМСИЗвонокToolStripMenuItem.Text = "Turn OFF Valet Mode";
+            включитьСервисныйРежимToolStripMenuItem.Text = "Turn ON Valet Mode";
+            выключитьСервисныйРежимToolStripMenuItem.Text = "Turn OFF Valet Mode";
             // GPRS connection, roaming, server and tracking settings.
             мобильныйИнтернетToolStripMenuItem.Text = "GPRS Settings";
             gPRSПодключениеToolStripMenuItem.Text = "GPRS Connection";

@@ -43,7 +43,7 @@ namespace AlraNex
 
             // This is the top-level notifications menu. Its long control name does not match its
             // short caption, so look it up by name, not by caption.
-            связьСПользователебЛОКИРОВКАВЫКЛЮЧЕНАСМСИЗвонокToolStripMenuItem.Text = " Notifications ";
+            связьСПользователемToolStripMenuItem.Text = " Notifications ";
 
 
             подогревательToolStripMenuItem.Text = "     Heater    " +
@@ -139,7 +139,7 @@ namespace AlraNex
             включениеПодогревателяНаЗапущенномДвигателеРазрешеноToolStripMenuItem.Text = "Heater ON when the engine is running: Enable";
             выключениеПодогревателяНаЗапущенномДвигателеРазрешеноToolStripMenuItem.Text = "Heater OFF when the engine is running: Enable";
             запускДвигателяДозвономToolStripMenuItem.Text = "Short call when the engine in OFF";
-            запускДвигателяДозвономЗазрешеноToolStripMenuItem.Text = "Short call when the engine in OFF: Disable";
+            запускДвигателяДозвономЗапрещеноToolStripMenuItem.Text = "Short call when the engine in OFF: Disable";
             запускДвигателяДозвономРазрешеноToolStripMenuItem.Text = "Engine start by a short call: Enable";
             постановкаВОхрануНаОстановленномДвигателеРазрешеноToolStripMenuItem.Text = "Arming when the engine is OFF: Enable";
             снятиеСОхраныНаОстановленномДвигателеРазрешеноToolStripMenuItem.Text = "Disarming when the engine is OFF: Enable";
@@ -1914,7 +1914,7 @@ namespace AlraNex
             // control name when editing.
             снятоСОхраныToolStripMenuItem.Text = "Arm";
             режимОхранаToolStripMenuItem.Text = "Disarm";
-            управлениеБагажникобЛОКИРОВКАВЫКЛЮЧЕНАСМСИЗвонокToolStripMenuItem.Text = "Trunk Control";
+            управлениеБагажникомToolStripMenuItem1.Text = "Trunk Control";
             включитьБлокировкуToolStripMenuItem.Text = "Block Engine";
             выключитьБлокировкуToolStripMenuItem.Text = "Unblock Engine";
             заблокироватьKeylessCANToolStripMenuItem.Text = "Lock Keyless (CAN)";
@@ -1923,8 +1923,8 @@ namespace AlraNex
             обменТелефоновToolStripMenuItem.Text = "Swap Phone Numbers";
             запросСостоянияToolStripMenuItem.Text = "Status Request";
             запросКоординатToolStripMenuItem.Text = "Location Request";
-            включитьСервисныйРежибЛОКИРОВКАВЫКЛЮЧЕНАСМСИЗвонокToolStripMenuItem.Text = "Turn ON Valet Mode";
-            выключитьСервисныйРежибЛОКИРОВКАВЫКЛЮЧЕНАСМСИЗвонокToolStripMenuItem.Text = "Turn OFF Valet Mode";
+            включитьСервисныйРежимToolStripMenuItem.Text = "Turn ON Valet Mode";
+            выключитьСервисныйРежимToolStripMenuItem.Text = "Turn OFF Valet Mode";
             тестВидимостиШтатныхКнопокToolStripMenuItem.Text = "OEM buttons visibility test";
             имитацияОткрытияДвериCANToolStripMenuItem.Text = "Door opening simulation (CAN)";
             посигналитьКлаксономCANToolStripMenuItem.Text = " Horn signal (CAN)";

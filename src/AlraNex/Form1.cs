@@ -15,8 +15,8 @@ namespace AlraNex
             // and unplug events are seen even if the base class acts on them too.
             bool attached = a_usbHidCommunication.isDeviceAttached();
             a_usbHidCommunication.handleDeviceChangeMessages(ref m, 1155, 22289);
-            Module1.QQQQ = a_usbHidCommunication.isDeviceAttached() ? 1 : 0;
-            if (attached && Module1.QQQQ == 0)
+            Module1.deviceAttached = a_usbHidCommunication.isDeviceAttached() ? 1 : 0;
+            if (attached && Module1.deviceAttached == 0)
             {
                 new MyForm8().Show(this);
             }
@@ -208,9 +208,9 @@ namespace AlraNex
         {
             MyForm3 myf;
             myf = new MyForm3();
-            // QQQQ equal to 0 is treated as "no device". In that case the status label shows the
-            // message in the chosen language and no window opens.
-            if ((Module1.QQQQ == 0))
+            // With no device attached the status label shows the message in the chosen language
+            // and no window opens.
+            if ((Module1.deviceAttached == 0))
             {
                 if ((Module1.lang == 82))
                 {
@@ -251,7 +251,7 @@ namespace AlraNex
 
         private void загрузитьНастройкиИзФайлаToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if ((Module1.QQQQ == 0))
+            if ((Module1.deviceAttached == 0))
             {
                 if ((Module1.lang == 82))
                 {

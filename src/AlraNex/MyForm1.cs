@@ -13,11 +13,11 @@ namespace AlraNex
 	public partial class MyForm1 : Form
 	{
 		[HandleProcessCorruptedStateExceptions]
-		protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+		protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 		{
 			try
 			{
-				if (A_0)
+				if (disposing)
 				{
 					this.DisposeComponents();
 				}
@@ -26,7 +26,7 @@ namespace AlraNex
 			{
 				// This runs in finally so the base form is still released when disposing the
 				// components throws.
-				base.Dispose(A_0);
+				base.Dispose(disposing);
 			}
 		}
 

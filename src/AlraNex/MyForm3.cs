@@ -63,9 +63,9 @@ namespace AlraNex
 		}
 
 		[HandleProcessCorruptedStateExceptions]
-		protected override void Dispose(bool A_0)
+		protected override void Dispose(bool disposing)
 		{
-			if (A_0)
+			if (disposing)
 			{
 				try
 				{
@@ -74,10 +74,10 @@ namespace AlraNex
 				}
 				finally
 				{
-					base.Dispose(A_0);
+					base.Dispose(disposing);
 				}
 			}
-			base.Dispose(A_0);
+			base.Dispose(disposing);
 		}
 	}
 }

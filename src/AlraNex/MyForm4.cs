@@ -110,9 +110,9 @@ namespace AlraNex
 		}
 
 		[HandleProcessCorruptedStateExceptions]
-		protected override void Dispose(bool A_0)
+		protected override void Dispose(bool disposing)
 		{
-			if (A_0)
+			if (disposing)
 			{
 				try
 				{
@@ -122,10 +122,10 @@ namespace AlraNex
 				finally
 				{
 					// Runs even if CleanupComponents throws.
-					base.Dispose(A_0);
+					base.Dispose(disposing);
 				}
 			}
-			base.Dispose(A_0);
+			base.Dispose(disposing);
 		}
 	}
 }

@@ -21,7 +21,7 @@ namespace AlraNex.Tests
             Form1 main = ShowMain();
             usbHidCommunication usb = Get<usbHidCommunication>(main, "a_usbHidCommunication");
             Assert.True(usb.isDeviceAttached());
-            Assert.NotEqual(0, Module1.QQQQ);
+            Assert.NotEqual(0, Module1.deviceAttached);
             Get<ToolStripMenuItem>(main, "служебныеToolStripMenuItem").PerformClick();
             Assert.NotNull(Open<MyForm3>());
             Assert.Equal("", Get<Label>(main, "label119").Text);
@@ -29,7 +29,7 @@ namespace AlraNex.Tests
             Environment.SetEnvironmentVariable("HID_DEVICES", "");
             DeviceRemoved(main);
             Assert.False(usb.isDeviceAttached());
-            Assert.Equal(0, Module1.QQQQ);
+            Assert.Equal(0, Module1.deviceAttached);
             Assert.NotNull(Open<MyForm8>());
 
             DeviceRemoved(main);
@@ -43,7 +43,7 @@ namespace AlraNex.Tests
             Environment.SetEnvironmentVariable("HID_DEVICES", "1234:5678,0483:5712");
             Form1 main = ShowMain();
             Assert.False(Get<usbHidCommunication>(main, "a_usbHidCommunication").isDeviceAttached());
-            Assert.Equal(0, Module1.QQQQ);
+            Assert.Equal(0, Module1.deviceAttached);
         }
     }
 }
