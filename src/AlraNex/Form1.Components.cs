@@ -12,12 +12,11 @@ namespace AlraNex
         /// </summary>
         private void DisposeComponents()
         {
-            IContainer container = components;
             // components is null until something is added to it.
-            if (container != null)
+            if (components != null)
             {
                 // Disposing the container also disposes every component added to it.
-                container.Dispose();
+                components.Dispose();
             }
         }
     }

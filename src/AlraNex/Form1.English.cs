@@ -1,7 +1,4 @@
 using System;
-using System.IO.Ports;
-using System.Runtime.InteropServices;
-
 using System.Windows.Forms;
 
 namespace AlraNex
@@ -31,42 +28,32 @@ namespace AlraNex
 
             // The leading and trailing spaces are part of the displayed text. On the top menu bar
             // they set how wide each item appears, so trimming them changes the layout of the bar.
-            запускToolStripMenuItem.Text = "  Remote Start " +
-                "  ";
+            запускToolStripMenuItem.Text = "  Remote Start   ";
 
 
-            // The string is split with + only in the source; the compiler joins the pieces, so the
-            // result is one padded label.
-            настройкиToolStripMenuItem.Text = "    Settings  " +
-                "   ";
+            настройкиToolStripMenuItem.Text = "    Settings     ";
 
 
-            // This is the top-level notifications menu. Its long control name does not match its
-            // short caption, so look it up by name, not by caption.
+            // This is the top-level notifications menu.
             связьСПользователемToolStripMenuItem.Text = " Notifications ";
 
 
-            подогревательToolStripMenuItem.Text = "     Heater    " +
-                "  ";
+            подогревательToolStripMenuItem.Text = "     Heater      ";
 
 
-            интернетToolStripMenuItem.Text = "     GPRS    " +
-                "  ";
+            интернетToolStripMenuItem.Text = "     GPRS      ";
 
 
             toolStripMenuItem2.Text = "Bluetooth";
 
 
-            управлениеToolStripMenuItem.Text = "    Control " +
-                "  ";
+            управлениеToolStripMenuItem.Text = "    Control   ";
 
 
-            toolStripMenuItem1.Text = "     Data  " +
-                "   ";
+            toolStripMenuItem1.Text = "     Data     ";
 
 
-            оПрограммеToolStripMenuItem.Text = "     Help  " +
-                "  ";
+            оПрограммеToolStripMenuItem.Text = "     Help    ";
 
 
             // From here on, every statement assigns only a Text property. Checked state, enabled

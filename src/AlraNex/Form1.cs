@@ -1,6 +1,4 @@
 using System;
-using System.IO.Ports;
-using System.Linq;
 using System.Windows.Forms;
 using System.Drawing;
 
@@ -57,17 +55,12 @@ namespace AlraNex
                 i = 0;
                 while ((i < item.DropDownItems.Count))
                 {
-                    ToolStripItemCollection ToolStripItems;
-                    String e;
-                    e = item.DropDownItems[i].GetType().FullName;
-                    String c;
-                    c = ("System.Windows.Forms.ToolStripMenuItem");
                     // The exact-type check must come before the cast, or the cast would throw on
                     // separators and other item kinds.
-                    if (((e == c) && ((ToolStripMenuItem)(item.DropDownItems[i])).HasDropDownItems))
+                    if (item.DropDownItems[i].GetType().FullName == "System.Windows.Forms.ToolStripMenuItem"
+                        && ((ToolStripMenuItem)item.DropDownItems[i]).HasDropDownItems)
                     {
-                        ToolStripItems = item.DropDownItems;
-                        CloseDropDownNode(((ToolStripMenuItem)(ToolStripItems[i])));
+                        CloseDropDownNode((ToolStripMenuItem)item.DropDownItems[i]);
                     }
                     i = (i + 1);
                 }
@@ -90,15 +83,9 @@ namespace AlraNex
                 i = 0;
                 while ((i < item.DropDownItems.Count))
                 {
-                    ToolStripItemCollection ToolStripItems;
-                    String str;
-                    str = item.DropDownItems[i].GetType().FullName;
-                    String s;
-                    s = ("System.Windows.Forms.ToolStripMenuItem");
-                    if ((str == s))
+                    if (item.DropDownItems[i].GetType().FullName == "System.Windows.Forms.ToolStripMenuItem")
                     {
-                        ToolStripItems = item.DropDownItems;
-                        CloseDropDownNode(((ToolStripMenuItem)(ToolStripItems[i])));
+                        CloseDropDownNode((ToolStripMenuItem)item.DropDownItems[i]);
                     }
                     i = (i + 1);
                 }
@@ -123,13 +110,9 @@ namespace AlraNex
             {
                 if ((menu.Items[i] != sender))
                 {
-                    String str;
-                    str = menu.Items[i].GetType().FullName;
-                    String s;
-                    s = ("System.Windows.Forms.ToolStripMenuItem");
-                    if (((str == s)
-                                && (((ToolStripMenuItem)(menu.Items[i])).HasDropDownItems
-                                && (((ToolStripMenuItem)(menu.Items[i])).DropDown.AutoClose == false))))
+                    if (menu.Items[i].GetType().FullName == "System.Windows.Forms.ToolStripMenuItem"
+                        && ((ToolStripMenuItem)menu.Items[i]).HasDropDownItems
+                        && ((ToolStripMenuItem)menu.Items[i]).DropDown.AutoClose == false)
                     {
                         // At most one sibling is unpinned per open, since the search stops at the
                         // first match.
@@ -148,9 +131,7 @@ namespace AlraNex
 
         private void оПрограммеToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            MyForm2 f;
-            f = new MyForm2();
-            f.Show(this);
+            new MyForm2().Show(this);
         }
 
         private void groupBox3_Enter(object sender, EventArgs e)
@@ -230,23 +211,17 @@ namespace AlraNex
 
         private void серверОбновленийToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            MyForm4 myf;
-            myf = new MyForm4();
-            myf.Show(this);
+            new MyForm4().Show(this);
         }
 
         private void задатьToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            MyForm6 myf;
-            myf = new MyForm6();
-            myf.Show(this);
+            new MyForm6().Show(this);
         }
 
         private void мобильныйИнтернетToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            MyForm9 myf;
-            myf = new MyForm9();
-            myf.Show(this);
+            new MyForm9().Show(this);
         }
 
         private void загрузитьНастройкиИзФайлаToolStripMenuItem_Click(object sender, EventArgs e)
@@ -396,9 +371,7 @@ namespace AlraNex
 
         private void button1_Click_3(object sender, EventArgs e)
         {
-            MyForm11 myf11;
-            myf11 = new MyForm11();
-            myf11.Show(this);
+            new MyForm11().Show(this);
         }
 
         private void задатьПервыйНомерАбонентапоУмолчаниюПустотаToolStripMenuItem_Click(object sender, EventArgs e)

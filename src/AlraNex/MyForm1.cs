@@ -2,18 +2,12 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using System.Runtime;
-using System.Runtime.InteropServices;
-using System.Runtime.CompilerServices;
-using System.Runtime.ExceptionServices;
-using System.Runtime.Versioning;
-using AlraNex;
+
 namespace AlraNex
 {
 	public partial class MyForm1 : Form
 	{
-		[HandleProcessCorruptedStateExceptions]
-		protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+		protected override void Dispose(bool disposing)
 		{
 			try
 			{
@@ -32,10 +26,9 @@ namespace AlraNex
 
 		private void DisposeComponents()
 		{
-			System.ComponentModel.Container container = this.components;
-			if (container != null)
+			if (this.components != null)
 			{
-				((IDisposable)container).Dispose();
+				this.components.Dispose();
 			}
 		}
 
@@ -73,22 +66,12 @@ namespace AlraNex
 		
 		private void MyForm1_FormClosed(object sender, FormClosedEventArgs e)
 		{
-			sbyte tmpQuery;
 			// After closing, the flag holds only 42 or 35. A 42 is kept and every other value
 			// becomes 35.
-			bool W = Module1.CONTROL == 42;
-			if(W)
+			if (Module1.CONTROL != 42)
 			{
-				tmpQuery = Module1.CONTROL;
+				Module1.CONTROL = 35;
 			}
-			else
-			{
-				tmpQuery = 35;
-			}
-			
-			
-			
-			Module1.CONTROL = tmpQuery;
 		}
 		
 		//Коллекция компонентов, требуемая для работы конструктора форм Windows Forms.
@@ -107,87 +90,57 @@ namespace AlraNex
 			//Label1
 			//
 			this.label1.AutoSize = true;
-			Label var_label_1 = this.label1;
-			Font var_label_1_Font = new Font("Microsoft Sans Serif", 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)(204));
-			var_label_1.Font = var_label_1_Font;
-			Color var_label_1_ForeColor = Color.Red;
-			this.label1.ForeColor = var_label_1_ForeColor;
-			Label var_label_2 = this.label1;
-			Point var_label_2_Location = new Point(11, 18);
-			var_label_2.Location = var_label_2_Location;
+			this.label1.Font = new Font("Microsoft Sans Serif", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 204);
+			this.label1.ForeColor = Color.Red;
+			this.label1.Location = new Point(11, 18);
 			this.label1.Name = "label1";
-			Label var_label_3 = this.label1;
-			Size var_label_3_Size = new Size(147, 16);
-			var_label_3.Size = var_label_3_Size;
+			this.label1.Size = new Size(147, 16);
 			this.label1.TabIndex = 0;
 			this.label1.Text = "Введите код доступа";
 			//
 			//TextBox1
 			//
-			TextBox var_textBox1 = this.textBox1;
-			Font var_textBox1_Font = new Font("Microsoft Sans Serif", 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)(204));
-			var_textBox1.Font = var_textBox1_Font;
-			TextBox var_textBox1_1 = this.textBox1;
-			Point var_textBox1_Location = new Point(166, 26);
-			var_textBox1_1.Location = var_textBox1_Location;
+			this.textBox1.Font = new Font("Microsoft Sans Serif", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 204);
+			this.textBox1.Location = new Point(166, 26);
 			this.textBox1.MaxLength = 4;
 			this.textBox1.Name = "textBox1";
 			this.textBox1.PasswordChar = '*';
-			TextBox var_textBox1_3 = this.textBox1;
-			Size var_textBox1_Size = new Size(100, 22);
-			var_textBox1_3.Size = var_textBox1_Size;
+			this.textBox1.Size = new Size(100, 22);
 			this.textBox1.TabIndex = 1;
 			//
 			//Button1
 			//
-			Button var_button1 = this.button1;
-			Font var_button1_Font = new Font("Microsoft Sans Serif", 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)(204));
-			var_button1.Font = var_button1_Font;
-			Button var_button1_1 = this.button1;
-			Point var_button1_Location = new Point(288, 25);
-			var_button1_1.Location = var_button1_Location;
+			this.button1.Font = new Font("Microsoft Sans Serif", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 204);
+			this.button1.Location = new Point(288, 25);
 			this.button1.Name = "button1";
-			Button var_button1_2 = this.button1;
-			Size var_button1_Size = new Size(104, 23);
-			var_button1_2.Size = var_button1_Size;
+			this.button1.Size = new Size(104, 23);
 			this.button1.TabIndex = 2;
 			this.button1.Text = "OK";
 			this.button1.UseVisualStyleBackColor = true;
-			Button var_button1_3 = this.button1;
-			EventHandler var_button1_3_EventHandler = new EventHandler(this.button1_Click);
-			var_button1_3.Click += var_button1_3_EventHandler;
+			this.button1.Click += new EventHandler(this.button1_Click);
 			//
 			//Label2
 			//
 			this.label2.AutoSize = true;
-			Label var_label2 = this.label2;
-			Font var_label2_Font = new Font("Microsoft Sans Serif", 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)(204));
-			var_label2.Font = var_label2_Font;
-			Label var_label2_1 = this.label2;
-			Point var_label2_Location = new Point(23, 38);
-			var_label2_1.Location = var_label2_Location;
+			this.label2.Font = new Font("Microsoft Sans Serif", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 204);
+			this.label2.Location = new Point(23, 38);
 			this.label2.Name = "label2";
-			Label var_label2_2 = this.label2;
-			Size var_label2_Size = new Size(120, 16);
-			var_label2_2.Size = var_label2_Size;
+			this.label2.Size = new Size(120, 16);
 			this.label2.TabIndex = 3;
 			this.label2.Text = "Enter access code";
 			//
 			//MyForm1
 			//
 			this.AcceptButton = this.button1;
-			SizeF var_SizeF = new SizeF(6.0f, 13.0f);
-			this.AutoScaleDimensions = var_SizeF;
+			this.AutoScaleDimensions = new SizeF(6.0f, 13.0f);
 			this.AutoScaleMode = AutoScaleMode.Font;
 			this.AutoSize = true;
-			Size var_clientSize = new Size(414, 73);
-			this.ClientSize = var_clientSize;
+			this.ClientSize = new Size(414, 73);
 			this.Controls.Add(this.label2);
 			this.Controls.Add(this.button1);
 			this.Controls.Add(this.textBox1);
 			this.Controls.Add(this.label1);
-			Color var_foreColor = SystemColors.ActiveCaptionText;
-			this.ForeColor = var_foreColor;
+			this.ForeColor = SystemColors.ActiveCaptionText;
 			this.FormBorderStyle = FormBorderStyle.FixedDialog;
 			this.Icon = ((Icon)(resources.GetObject("$this.Icon")));
 			this.MaximizeBox = false;

@@ -3,7 +3,6 @@ namespace AlraNex
 	using System;
 	using System.ComponentModel;
 	using System.Drawing;
-	using System.Runtime.ExceptionServices;
 	using System.Windows.Forms;
 
 	public class MyForm11 : Form
@@ -30,10 +29,9 @@ namespace AlraNex
 		private void CleanupComponents()
 		{
 			Module1.getFocusmenu = 0;
-			Container container = this.components;
-			if (container != null)
+			if (this.components != null)
 			{
-				container.Dispose();
+				this.components.Dispose();
 			}
 		}
 
@@ -53,7 +51,6 @@ namespace AlraNex
 			base.PerformLayout();
 		}
 
-		[HandleProcessCorruptedStateExceptions]
 		protected override void Dispose(bool disposing)
 		{
 			if (disposing)

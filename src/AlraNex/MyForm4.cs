@@ -3,7 +3,6 @@ namespace AlraNex
 	using System;
 	using System.ComponentModel;
 	using System.Drawing;
-	using System.Runtime.ExceptionServices;
 	using System.Windows.Forms;
 
 	public partial class MyForm4 : Form
@@ -36,52 +35,42 @@ namespace AlraNex
 		private void CleanupComponents()
 		{
 			Module1.getFocusmenu = 0;
-			Container container = this.components;
-			if (container != null)
+			if (this.components != null)
 			{
-				container.Dispose();
+				this.components.Dispose();
 			}
 		}
 
 		private void InitializeComponent()
 		{
-			Padding margin = new Padding(4, 4, 4, 4);
-			Size size = new Size(685, 145);
-			SizeF sizeF = new SizeF(8f, 16f);
-			Size size2 = new Size(172, 28);
-			Padding margin2 = new Padding(4, 4, 4, 4);
-			Point point = new Point(257, 92);
-			Size size3 = new Size(585, 34);
-			Padding margin3 = new Padding(4, 4, 4, 4);
-			Point point2 = new Point(49, 27);
 			ComponentResourceManager componentResourceManager = new ComponentResourceManager(typeof(MyForm4));
 			this.textBox1 = new TextBox();
 			this.button1 = new Button();
 			base.SuspendLayout();
 			this.textBox1.Font = new Font("Microsoft Sans Serif", 14.25f, FontStyle.Regular, GraphicsUnit.Point, 204);
-			this.textBox1.Location = point2;
-			this.textBox1.Margin = margin3;
+			this.textBox1.Location = new Point(49, 27);
+			this.textBox1.Margin = new Padding(4, 4, 4, 4);
 			this.textBox1.MaxLength = 32;
 			this.textBox1.Name = "textBox1";
-			this.textBox1.Size = size3;
+			this.textBox1.Size = new Size(585, 34);
 			this.textBox1.TabIndex = 0;
 			this.button1.Font = new Font("Microsoft Sans Serif", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 204);
-			this.button1.Location = point;
-			this.button1.Margin = margin2;
+			this.button1.Location = new Point(257, 92);
+			this.button1.Margin = new Padding(4, 4, 4, 4);
 			this.button1.Name = "button1";
-			this.button1.Size = size2;
+			this.button1.Size = new Size(172, 28);
 			this.button1.TabIndex = 1;
 			this.button1.Text = "Сохранить";
 			this.button1.UseVisualStyleBackColor = true;
 			this.button1.Click += this.button1_Click;
-			base.AutoScaleDimensions = sizeF;
+			base.AutoScaleDimensions = new SizeF(8f, 16f);
 			base.AutoScaleMode = AutoScaleMode.Font;
-			base.ClientSize = size;
+			base.ClientSize = new Size(685, 145);
 			base.Controls.Add(this.button1);
 			base.Controls.Add(this.textBox1);
 			base.FormBorderStyle = FormBorderStyle.FixedDialog;
 			base.Icon = (Icon)componentResourceManager.GetObject("$this.Icon");
-			base.Margin = margin;
+			base.Margin = new Padding(4, 4, 4, 4);
 			base.MaximizeBox = false;
 			base.MinimizeBox = false;
 			base.Name = "MyForm4";
@@ -109,7 +98,6 @@ namespace AlraNex
 			base.Close();
 		}
 
-		[HandleProcessCorruptedStateExceptions]
 		protected override void Dispose(bool disposing)
 		{
 			if (disposing)

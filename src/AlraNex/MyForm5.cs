@@ -3,7 +3,6 @@ namespace AlraNex
 	using System;
 	using System.ComponentModel;
 	using System.Drawing;
-	using System.Runtime.ExceptionServices;
 	using System.Windows.Forms;
 
 	public class MyForm5 : Form
@@ -34,10 +33,9 @@ namespace AlraNex
 		private void CleanupComponents()
 		{
 			Module1.getFocusmenu = 0;
-			Container container = this.components;
-			if (container != null)
+			if (this.components != null)
 			{
-				container.Dispose();
+				this.components.Dispose();
 			}
 		}
 
@@ -47,10 +45,7 @@ namespace AlraNex
 		/// </summary>
 		private void InitializeComponent()
 		{
-			Padding margin = new Padding(4, 4, 4, 4);
 			Size size = new Size(672, 236);
-			SizeF sizeF = new SizeF(8f, 16f);
-			Size size2 = new Size(27, 25);
 			ComponentResourceManager componentResourceManager = new ComponentResourceManager(typeof(MyForm5));
 			this.webBrowser1 = new WebBrowser();
 			base.SuspendLayout();
@@ -58,7 +53,7 @@ namespace AlraNex
 			this.webBrowser1.IsWebBrowserContextMenuEnabled = false;
 			this.webBrowser1.Location = new Point(0, 0);
 			this.webBrowser1.Margin = new Padding(4, 4, 4, 4);
-			this.webBrowser1.MinimumSize = size2;
+			this.webBrowser1.MinimumSize = new Size(27, 25);
 			this.webBrowser1.Name = "webBrowser1";
 			this.webBrowser1.ScrollBarsEnabled = false;
 			this.webBrowser1.Size = size;
@@ -66,13 +61,13 @@ namespace AlraNex
 			this.webBrowser1.Url = new Uri("http://vendor.example/manager/3/update.html", UriKind.Absolute);
 			this.webBrowser1.WebBrowserShortcutsEnabled = false;
 			this.webBrowser1.DocumentCompleted += this.webBrowser1_DocumentCompleted;
-			base.AutoScaleDimensions = sizeF;
+			base.AutoScaleDimensions = new SizeF(8f, 16f);
 			base.AutoScaleMode = AutoScaleMode.Font;
 			base.ClientSize = size;
 			base.Controls.Add(this.webBrowser1);
 			base.FormBorderStyle = FormBorderStyle.FixedDialog;
 			base.Icon = (Icon)componentResourceManager.GetObject("$this.Icon");
-			base.Margin = margin;
+			base.Margin = new Padding(4, 4, 4, 4);
 			base.MaximizeBox = false;
 			base.MinimizeBox = false;
 			base.Name = "MyForm5";
@@ -97,7 +92,6 @@ namespace AlraNex
 			}
 		}
 
-		[HandleProcessCorruptedStateExceptions]
 		protected override void Dispose(bool disposing)
 		{
 			if (disposing)

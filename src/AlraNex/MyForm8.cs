@@ -3,7 +3,6 @@ namespace AlraNex
 	using System;
 	using System.ComponentModel;
 	using System.Drawing;
-	using System.Runtime.ExceptionServices;
 	using System.Windows.Forms;
 
 	public class MyForm8 : Form
@@ -34,10 +33,9 @@ namespace AlraNex
 		private void CleanupComponents()
 		{
 			// Unlike the other dialogs, this cleanup leaves Module1.getFocusmenu unchanged.
-			IContainer container = this.components;
-			if (container != null)
+			if (this.components != null)
 			{
-				container.Dispose();
+				this.components.Dispose();
 			}
 		}
 
@@ -47,12 +45,6 @@ namespace AlraNex
 		/// </summary>
 		private void InitializeComponent()
 		{
-			Padding margin = new Padding(4, 4, 4, 4);
-			Size size = new Size(744, 145);
-			SizeF sizeF = new SizeF(8f, 16f);
-			Padding margin2 = new Padding(4, 0, 4, 0);
-			Size size2 = new Size(513, 31);
-			Point point = new Point(100, 55);
 			ComponentResourceManager componentResourceManager = new ComponentResourceManager(typeof(MyForm8));
 			this.components = new Container();
 			this.timer1 = new Timer(this.components);
@@ -63,18 +55,18 @@ namespace AlraNex
 			this.timer1.Tick += this.timer1_Tick;
 			this.label1.AutoSize = true;
 			this.label1.Font = new Font("Microsoft Sans Serif", 15.75f, FontStyle.Regular, GraphicsUnit.Point, 204);
-			this.label1.Location = point;
-			this.label1.Margin = margin2;
+			this.label1.Location = new Point(100, 55);
+			this.label1.Margin = new Padding(4, 0, 4, 0);
 			this.label1.Name = "label1";
-			this.label1.Size = size2;
+			this.label1.Size = new Size(513, 31);
 			this.label1.TabIndex = 0;
 			this.label1.Text = "Прибор отключен или перезагружается";
-			base.AutoScaleDimensions = sizeF;
+			base.AutoScaleDimensions = new SizeF(8f, 16f);
 			base.AutoScaleMode = AutoScaleMode.Font;
-			base.ClientSize = size;
+			base.ClientSize = new Size(744, 145);
 			base.Controls.Add(this.label1);
 			base.Icon = (Icon)componentResourceManager.GetObject("$this.Icon");
-			base.Margin = margin;
+			base.Margin = new Padding(4, 4, 4, 4);
 			base.Name = "MyForm8";
 			base.StartPosition = FormStartPosition.CenterScreen;
 			this.Text = "Внимание!";
@@ -102,7 +94,6 @@ namespace AlraNex
 		{
 		}
 
-		[HandleProcessCorruptedStateExceptions]
 		protected override void Dispose(bool disposing)
 		{
 			if (disposing)

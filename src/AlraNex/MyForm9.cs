@@ -3,7 +3,6 @@ namespace AlraNex
 	using System;
 	using System.ComponentModel;
 	using System.Drawing;
-	using System.Runtime.ExceptionServices;
 	using System.Windows.Forms;
 
 	public partial class MyForm9 : Form
@@ -50,10 +49,9 @@ namespace AlraNex
 		private void CleanupComponents()
 		{
 			Module1.getFocusmenu = 0;
-			Container container = this.components;
-			if (container != null)
+			if (this.components != null)
 			{
-				container.Dispose();
+				this.components.Dispose();
 			}
 		}
 
@@ -62,33 +60,6 @@ namespace AlraNex
 		/// </summary>
 		private void InitializeComponent()
 		{
-			Padding margin = new Padding(4, 4, 4, 4);
-			Size size = new Size(723, 255);
-			SizeF sizeF = new SizeF(8f, 16f);
-			Size size2 = new Size(405, 34);
-			Padding margin2 = new Padding(4, 4, 4, 4);
-			Point point = new Point(273, 26);
-			Size size3 = new Size(172, 28);
-			Padding margin3 = new Padding(4, 4, 4, 4);
-			Point point2 = new Point(292, 199);
-			Size size4 = new Size(405, 34);
-			Padding margin4 = new Padding(4, 4, 4, 4);
-			Point point3 = new Point(273, 85);
-			Size size5 = new Size(405, 34);
-			Padding margin5 = new Padding(4, 4, 4, 4);
-			Point point4 = new Point(273, 142);
-			Size size6 = new Size(172, 28);
-			Padding margin6 = new Padding(4, 4, 4, 4);
-			Point point5 = new Point(493, 199);
-			Size size7 = new Size(206, 25);
-			Padding margin7 = new Padding(4, 0, 4, 0);
-			Point point6 = new Point(31, 33);
-			Size size8 = new Size(191, 25);
-			Padding margin8 = new Padding(4, 0, 4, 0);
-			Point point7 = new Point(31, 92);
-			Size size9 = new Size(80, 25);
-			Padding margin9 = new Padding(4, 0, 4, 0);
-			Point point8 = new Point(31, 149);
 			ComponentResourceManager componentResourceManager = new ComponentResourceManager(typeof(MyForm9));
 			this.textBox1 = new TextBox();
 			this.button1 = new Button();
@@ -100,71 +71,71 @@ namespace AlraNex
 			this.label3 = new Label();
 			base.SuspendLayout();
 			this.textBox1.Font = new Font("Microsoft Sans Serif", 14.25f, FontStyle.Regular, GraphicsUnit.Point, 204);
-			this.textBox1.Location = point;
-			this.textBox1.Margin = margin2;
+			this.textBox1.Location = new Point(273, 26);
+			this.textBox1.Margin = new Padding(4, 4, 4, 4);
 			this.textBox1.MaxLength = 24;
 			this.textBox1.Name = "textBox1";
-			this.textBox1.Size = size2;
+			this.textBox1.Size = new Size(405, 34);
 			this.textBox1.TabIndex = 0;
 			this.button1.Font = new Font("Microsoft Sans Serif", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 204);
-			this.button1.Location = point2;
-			this.button1.Margin = margin3;
+			this.button1.Location = new Point(292, 199);
+			this.button1.Margin = new Padding(4, 4, 4, 4);
 			this.button1.Name = "button1";
-			this.button1.Size = size3;
+			this.button1.Size = new Size(172, 28);
 			this.button1.TabIndex = 1;
 			this.button1.Text = "Сохранить";
 			this.button1.UseVisualStyleBackColor = true;
 			this.button1.Click += this.button1_Click;
 			this.textBox2.Font = new Font("Microsoft Sans Serif", 14.25f, FontStyle.Regular, GraphicsUnit.Point, 204);
-			this.textBox2.Location = point3;
-			this.textBox2.Margin = margin4;
+			this.textBox2.Location = new Point(273, 85);
+			this.textBox2.Margin = new Padding(4, 4, 4, 4);
 			this.textBox2.MaxLength = 8;
 			this.textBox2.Name = "textBox2";
-			this.textBox2.Size = size4;
+			this.textBox2.Size = new Size(405, 34);
 			this.textBox2.TabIndex = 2;
 			this.textBox3.Font = new Font("Microsoft Sans Serif", 14.25f, FontStyle.Regular, GraphicsUnit.Point, 204);
-			this.textBox3.Location = point4;
-			this.textBox3.Margin = margin5;
+			this.textBox3.Location = new Point(273, 142);
+			this.textBox3.Margin = new Padding(4, 4, 4, 4);
 			this.textBox3.MaxLength = 8;
 			this.textBox3.Name = "textBox3";
-			this.textBox3.Size = size5;
+			this.textBox3.Size = new Size(405, 34);
 			this.textBox3.TabIndex = 3;
 			this.button2.Font = new Font("Microsoft Sans Serif", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 204);
-			this.button2.Location = point5;
-			this.button2.Margin = margin6;
+			this.button2.Location = new Point(493, 199);
+			this.button2.Margin = new Padding(4, 4, 4, 4);
 			this.button2.Name = "button2";
-			this.button2.Size = size6;
+			this.button2.Size = new Size(172, 28);
 			this.button2.TabIndex = 4;
 			this.button2.Text = "Удалить";
 			this.button2.UseVisualStyleBackColor = true;
 			this.button2.Click += this.button2_Click;
 			this.label1.AutoSize = true;
 			this.label1.Font = new Font("Microsoft Sans Serif", 12f);
-			this.label1.Location = point6;
-			this.label1.Margin = margin7;
+			this.label1.Location = new Point(31, 33);
+			this.label1.Margin = new Padding(4, 0, 4, 0);
 			this.label1.Name = "label1";
-			this.label1.Size = size7;
+			this.label1.Size = new Size(206, 25);
 			this.label1.TabIndex = 5;
 			this.label1.Text = "Точка доступа (APN)";
 			this.label2.AutoSize = true;
 			this.label2.Font = new Font("Microsoft Sans Serif", 12f);
-			this.label2.Location = point7;
-			this.label2.Margin = margin8;
+			this.label2.Location = new Point(31, 92);
+			this.label2.Margin = new Padding(4, 0, 4, 0);
 			this.label2.Name = "label2";
-			this.label2.Size = size8;
+			this.label2.Size = new Size(191, 25);
 			this.label2.TabIndex = 6;
 			this.label2.Text = "Имя пользователя";
 			this.label3.AutoSize = true;
 			this.label3.Font = new Font("Microsoft Sans Serif", 12f);
-			this.label3.Location = point8;
-			this.label3.Margin = margin9;
+			this.label3.Location = new Point(31, 149);
+			this.label3.Margin = new Padding(4, 0, 4, 0);
 			this.label3.Name = "label3";
-			this.label3.Size = size9;
+			this.label3.Size = new Size(80, 25);
 			this.label3.TabIndex = 7;
 			this.label3.Text = "Пароль";
-			base.AutoScaleDimensions = sizeF;
+			base.AutoScaleDimensions = new SizeF(8f, 16f);
 			base.AutoScaleMode = AutoScaleMode.Font;
-			base.ClientSize = size;
+			base.ClientSize = new Size(723, 255);
 			base.Controls.Add(this.label3);
 			base.Controls.Add(this.label2);
 			base.Controls.Add(this.label1);
@@ -175,7 +146,7 @@ namespace AlraNex
 			base.Controls.Add(this.textBox1);
 			base.FormBorderStyle = FormBorderStyle.FixedDialog;
 			base.Icon = (Icon)componentResourceManager.GetObject("$this.Icon");
-			base.Margin = margin;
+			base.Margin = new Padding(4, 4, 4, 4);
 			base.MaximizeBox = false;
 			base.MinimizeBox = false;
 			base.Name = "MyForm9";
@@ -215,7 +186,6 @@ namespace AlraNex
 			this.textBox3.Text = "";
 		}
 
-		[HandleProcessCorruptedStateExceptions]
 		protected override void Dispose(bool disposing)
 		{
 			if (disposing)

@@ -1,5 +1,4 @@
 using System;
-using Microsoft.Win32.SafeHandles;
 using System.Windows.Forms;
 
 namespace usbHidCommunicationNameSpace
@@ -120,16 +119,12 @@ namespace usbHidCommunicationNameSpace
 
 		public bool isDeviceAttached()
 		{
-			bool rval = false;
-			rval = deviceAttached;
-			return rval;
+			return deviceAttached;
 		}
 
 		public bool isDeviceBroken()
 		{
-			bool rval = false;
-			rval = deviceAttachedButBroken;
-			return rval;
+			return deviceAttachedButBroken;
 		}
 
 
@@ -143,15 +138,15 @@ namespace usbHidCommunicationNameSpace
 			if(deviceAttached==true)
 			{
 				// cancel output:
-				Module1.CancelIoEx((void*)WriteHandle,0);
+				Module1.CancelIoEx(WriteHandle,0);
 			  
 				// cancel input:
-				Module1.CancelIoEx((void*)ReadHandle,0);
+				Module1.CancelIoEx(ReadHandle,0);
 
 				deviceAttached=false;
 				deviceAttachedButBroken=false;
-				Module1.CloseHandle((void*)WriteHandle);
-				Module1.CloseHandle((void*)ReadHandle);
+				Module1.CloseHandle(WriteHandle);
+				Module1.CloseHandle(ReadHandle);
 			}
 			GC.KeepAlive(this);	
 		}
@@ -165,15 +160,15 @@ namespace usbHidCommunicationNameSpace
 			if(deviceAttached==true)
 			{
 				// cancel output:
-				Module1.CancelIoEx((void*)WriteHandle,0);
+				Module1.CancelIoEx(WriteHandle,0);
 			  
 				// cancel input:
-				Module1.CancelIoEx((void*)ReadHandle,0);
+				Module1.CancelIoEx(ReadHandle,0);
 
 				deviceAttached=false;
 				deviceAttachedButBroken=true;
-				Module1.CloseHandle((void*)WriteHandle);
-				Module1.CloseHandle((void*)ReadHandle);
+				Module1.CloseHandle(WriteHandle);
+				Module1.CloseHandle(ReadHandle);
 			}
 			GC.KeepAlive(this);	
 		}
