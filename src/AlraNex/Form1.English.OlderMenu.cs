@@ -329,8 +329,7 @@ namespace AlraNex
             имитацияРазрешенаToolStripMenuItem.Text = "Door opening simulation after warm-up: Enable";
             // Built-in sensor correction. The (+) branch lists +15 down to +1, then an Off item,
             // then the (-) branch lists -1 to -15. Several fields in the (-) branch reuse names
-            // from the (+) branch with a digit appended. For example, the field named for 5
-            // degrees with suffix 1 is the -15 entry.
+            // from the (+) branch with a digit appended.
             корректировкаВнутреннегоДатчикаТемпературыToolStripMenuItem.Text = "Adjustment of build-in temperature sensor";
             положительнаяToolStripMenuItem.Text = "Increase (+)";
             корректировкаВнутреннегоДатчикаТемпературыНа15ГрадусовToolStripMenuItem.Text = "Adjustment of build-in temperature sensor up: +15 Celsius";
@@ -366,7 +365,7 @@ namespace AlraNex
             корректировкаВнутреннегоДатчикаТемпературыНа12ГрадусовToolStripMenuItem1.Text = "Adjustment of build-in temperature sensor down: -12 Celsius";
             корректировкаВнутреннегоДатчикаТемпературыНа13ГрадусовToolStripMenuItem1.Text = "Adjustment of build-in temperature sensor down: -13 Celsius";
             корректировкаВнутреннегоДатчикаТемпературыНа14ГрадусовToolStripMenuItem1.Text = "Adjustment of build-in temperature sensor down: -14 Celsius";
-            корректировкаВнутреннегоДатчикаТемпературыНа5ГрадусовToolStripMenuItem1.Text = "Adjustment of build-in temperature sensor down: -15 Celsius";
+            корректировкаВнутреннегоДатчикаТемпературыНа15ГрадусовToolStripMenuItem1.Text = "Adjustment of build-in temperature sensor down: -15 Celsius";
             // Alert channel menus. Each event, from ignition down to low battery, has a parent and
             // nine children: Off, SMS, Call, Short call, Push SMS, and the four combinations of
             // SMS or Push SMS with Call or Short call.
@@ -407,9 +406,7 @@ namespace AlraNex
             тревогаБАГАЖНИККороткийЗвонокToolStripMenuItem.Text = "Alarm: TRUNK - Short call";
             тревогаБАГАЖНИКЭкраннаяСМСToolStripMenuItem.Text = "Alarm: TRUNK - Push SMS";
             тревогаБАГАЖНИКСМСИЗвонокToolStripMenuItem.Text = "Alarm: TRUNK - SMS and Call";
-            // In the TRUNK group the Short-call combination is held by the field with suffix 1,
-            // not by a field whose name contains "КороткийЗвонок".
-            тревогаБАГАЖНИКСМСИЗвонокToolStripMenuItem1.Text = "Alarm: TRUNK - SMS and Short call";
+            тревогаБАГАЖНИКСМСИКороткийЗвонокToolStripMenuItem.Text = "Alarm: TRUNK - SMS and Short call";
             тревогаБАГАЖНИКЭкраннаяСМСИЗвонокToolStripMenuItem.Text = "Alarm: TRUNK - Push SMS and Call";
             тревогаБАГАЖНИКЭкраннаяСМСИКороткийЗвонокToolStripMenuItem.Text = "Alarm: TRUNK - Push SMS and Short call";
             ударToolStripMenuItem.Text = "SHOCK SENSOR alert";
@@ -493,9 +490,7 @@ namespace AlraNex
             дВИГАТЕЛЬОСТАНОВЛЕНСМСИЗвонокToolStripMenuItem.Text = "ENGINE OFF - SMS and Call";
             дВИГАТЕЛЬОСТАНОВЛЕНСМСИКороткийЗвонокToolStripMenuItem.Text = "ENGINE OFF - SMS and Short call";
             дВИГАТЕЛЬОСТАНОВЛЕНЭкраннаяСМСИЗвонокToolStripMenuItem.Text = "ENGINE OFF - Push SMS and Call";
-            // In the ENGINE OFF group the last item is the field with suffix 1, captioned Push SMS
-            // and Short call.
-            дВИГАТЕЛЬОСТАНОВЛЕНЭкраннаяСМСИЗвонокToolStripMenuItem1.Text = "ENGINE OFF - Push SMS and Short call";
+            дВИГАТЕЛЬОСТАНОВЛЕНЭкраннаяСМСИКороткийЗвонокToolStripMenuItem.Text = "ENGINE OFF - Push SMS and Short call";
             запускЗавершенToolStripMenuItem.Text = "ENGINE WARM-UP FINISHED notice";
             зАПУСКЗАВЕРШЕНВыключеноToolStripMenuItem.Text = "ENGINE WARM-UP FINISHED - OFF";
             зАПУСКЗАВЕРШЕНСМСToolStripMenuItem.Text = "ENGINE WARM-UP FINISHED - SMS";

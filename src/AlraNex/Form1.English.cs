@@ -1429,9 +1429,7 @@ namespace AlraNex
             корректировкаВнутреннегоДатчикаТемпературыНа12ГрадусовToolStripMenuItem1.Text = "Adjustment of build-in temperature sensor down: -12 centigrade";
             корректировкаВнутреннегоДатчикаТемпературыНа13ГрадусовToolStripMenuItem1.Text = "Adjustment of build-in temperature sensor down: -13 centigrade";
             корректировкаВнутреннегоДатчикаТемпературыНа14ГрадусовToolStripMenuItem1.Text = "Adjustment of build-in temperature sensor down: -14 centigrade";
-            // The -15 degree caption goes to the control named with 5 and suffix 1, not to one
-            // named with 15.
-            корректировкаВнутреннегоДатчикаТемпературыНа5ГрадусовToolStripMenuItem1.Text = "Adjustment of build-in temperature sensor down: -15 centigrade";
+            корректировкаВнутреннегоДатчикаТемпературыНа15ГрадусовToolStripMenuItem1.Text = "Adjustment of build-in temperature sensor down: -15 centigrade";
 
 
             // The voltmeter correction runs from +0.9 V to -0.9 V in steps of 0.1 V. That gives 18
@@ -1509,9 +1507,7 @@ namespace AlraNex
             тревогаБАГАЖНИККороткийЗвонокToolStripMenuItem.Text = "Alarm: TRUNK - Short call";
             тревогаБАГАЖНИКЭкраннаяСМСToolStripMenuItem.Text = "Alarm: TRUNK - Push SMS";
             тревогаБАГАЖНИКСМСИЗвонокToolStripMenuItem.Text = "Alarm: TRUNK - SMS and Call";
-            // In the trunk block, the "SMS and Short call" caption goes to the control named
-            // "...СМСИЗвонок...1".
-            тревогаБАГАЖНИКСМСИЗвонокToolStripMenuItem1.Text = "Alarm: TRUNK - SMS and Short call";
+            тревогаБАГАЖНИКСМСИКороткийЗвонокToolStripMenuItem.Text = "Alarm: TRUNK - SMS and Short call";
             тревогаБАГАЖНИКЭкраннаяСМСИЗвонокToolStripMenuItem.Text = "Alarm: TRUNK - Push SMS and Call";
             тревогаБАГАЖНИКЭкраннаяСМСИКороткийЗвонокToolStripMenuItem.Text = "Alarm: TRUNK - Push SMS and Short call";
 
@@ -1608,9 +1604,7 @@ namespace AlraNex
             дВИГАТЕЛЬОСТАНОВЛЕНСМСИЗвонокToolStripMenuItem.Text = "ENGINE OFF - SMS and Call";
             дВИГАТЕЛЬОСТАНОВЛЕНСМСИКороткийЗвонокToolStripMenuItem.Text = "ENGINE OFF - SMS and Short call";
             дВИГАТЕЛЬОСТАНОВЛЕНЭкраннаяСМСИЗвонокToolStripMenuItem.Text = "ENGINE OFF - Push SMS and Call";
-            // In the engine-off block, the last option is written to the control named
-            // "...ЭкраннаяСМСИЗвонок...1".
-            дВИГАТЕЛЬОСТАНОВЛЕНЭкраннаяСМСИЗвонокToolStripMenuItem1.Text = "ENGINE OFF - Push SMS and Short call";
+            дВИГАТЕЛЬОСТАНОВЛЕНЭкраннаяСМСИКороткийЗвонокToolStripMenuItem.Text = "ENGINE OFF - Push SMS and Short call";
 
             
             запускЗавершенToolStripMenuItem.Text = "ENGINE WARM-UP FINISHED notice";
