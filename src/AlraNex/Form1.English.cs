@@ -5,20 +5,12 @@ namespace AlraNex
 {
     public partial class Form1 : Form
     {
-
-
-
-
         //***********************************************************************************************
         //*  НАСТРОЙКА ЯЗЫКА
         //**********************************************************************************************
         #region
         private void button1_Click_4(object sender, EventArgs e) //Английский
-
-
         {
-
-
             // The English selection is recorded in Module1.lang before any text is replaced, so
             // the stored choice does not depend on the relabelling below finishing. 69 is the
             // value this handler writes; any code that reads Module1.lang has to expect this same
@@ -481,9 +473,6 @@ namespace AlraNex
             вход1СенсорРучкиДвериToolStripMenuItem.Text = "Input 1 - Door handle push button";
             вход1СекретнаяКнопкаToolStripMenuItem.Text = "Input 1 - Secret button";
 
-
-
-
             // Inputs 2 to 6 repeat the same mode list as input 1, with the same captions and only
             // the input number changed. Keep all six blocks in step when a caption changes.
             вход_2_режим_0.Text = "Input 2 - Disable";
@@ -513,9 +502,6 @@ namespace AlraNex
             вход2СенсорРучкиДвериToolStripMenuItem.Text = "Input 2 - Door handle push button";
             вход2СекретнаяКнопкаToolStripMenuItem.Text = "Input 2 - Secret button";
 
-
-
-
             вход_3_режим_0.Text = "Input 3 - Disable";
             вход_3_режим_1.Text = "Input 3 - Passenger doors";
             вход_3_режим_2.Text = "Input 3 - Hood";
@@ -542,9 +528,6 @@ namespace AlraNex
             вход3ПостановкаВОхрануСнятиеСОхраныToolStripMenuItem.Text = "Input 3 - Arming / Disarming";
             вход3СенсорРучкиДвериToolStripMenuItem.Text = "Input 3 - Door handle push button";
             вход3СекретнаяКнопкаToolStripMenuItem.Text = "Input 3 - Secret button";
-
-
-
 
             вход_4_режим_0.Text = "Input 4 - Disable";
             вход_4_режим_1.Text = "Input 4 - Passenger doors";
@@ -573,9 +556,6 @@ namespace AlraNex
             вход4СенсорРучкиДвериToolStripMenuItem.Text = "Input 4 - Door handle push button";
             вход4СекретнаяКнопкаToolStripMenuItem.Text = "Input 4 - Secret button";
 
-
-
-
             вход_5_режим_0.Text = "Input 5 - Disable";
             вход_5_режим_1.Text = "Input 5 - Passenger doors";
             вход_5_режим_2.Text = "Input 5 - Hood";
@@ -603,9 +583,6 @@ namespace AlraNex
             вход5СенсорРучкиДвериToolStripMenuItem.Text = "Input 5 - Door handle push button";
             вход5СекретнаяКнопкаToolStripMenuItem.Text = "Input 5 - Secret button";
 
-
-
-
             вход_6_режим_0.Text = "Input 6 - Disable";
             вход_6_режим_1.Text = "Input 6 - Passenger doors";
             вход_6_режим_2.Text = "Input 6 - Hood";
@@ -632,13 +609,6 @@ namespace AlraNex
             вход6ПостановкаВОхрануСнятиеСОхраныToolStripMenuItem.Text = "Input 6 - Arming / Disarming";
             вход6СенсорРучкиДвериToolStripMenuItem.Text = "Input 6 - Door handle push button";
             вход6СекретнаяКнопкаToolStripMenuItem.Text = "Input 6 - Secret button";
-
-
-
-
-
-
-
 
             // The inversion submenu has one Disable/Enable pair per input, covering inputs 1 to 6.
             инверсияВходовToolStripMenuItem.Text = "Inversion of inputs";
@@ -1383,12 +1353,6 @@ namespace AlraNex
             управлениеОбогревомЗеркалИСтеколПоCANЗапрещеноToolStripMenuItem.Text = "Control of heated mirrors and glass via CAN bus: Disable";
             управлениеОбогревомЗеркалИСтеколПоCANРазрешеноToolStripMenuItem.Text = "Control of heated mirrors and glass via CAN bus: Enable";
 
-
-
-
-
-
-
             // The built-in temperature sensor correction runs from +15 to -15 degrees in steps of
             // 1. That gives 30 non-zero positions plus OFF.
             корректировкаВнутреннегоДатчикаТемпературыToolStripMenuItem.Text = "Adjustment of build-in temperature sensor";
@@ -1472,9 +1436,6 @@ namespace AlraNex
             тревогаЗАЖИГАНИЕЭкраннаяСМСИЗвонокToolStripMenuItem.Text = "Alarm: IGNITION - Push SMS and Call";
             тревогаЗАЖИГАНИЕЭкраннаяСМСИКороткийЗвонокToolStripMenuItem.Text = "Alarm: IGNITION - Push SMS and Short call";
 
-
-
-
             дверьToolStripMenuItem.Text = "DOOR alert";
             тревогаДВЕРЬВыключеноToolStripMenuItem.Text = "Alarm: DOOR - OFF";
             тревогаДВЕРЬСМСToolStripMenuItem.Text = "Alarm: DOOR - SMS";
@@ -1485,8 +1446,6 @@ namespace AlraNex
             тревогаДВЕРЬСМСИКороткийЗвонокToolStripMenuItem.Text = "Alarm: DOOR - SMS and Short call";
             тревогаДВЕРЬЭкраннаяСМСИЗвонокToolStripMenuItem.Text = "Alarm: DOOR - Push SMS and Call";
             тревогаДВЕРЬЭкраннаяСМСИКороткийЗвонокToolStripMenuItem.Text = "Alarm: DOOR - Push SMS and Short call";
-
-
 
             капотToolStripMenuItem.Text = "HOOD alert";
             тревогаКАПОТВыключеноToolStripMenuItem.Text = "Alarm: HOOD - OFF";
@@ -1632,9 +1591,6 @@ namespace AlraNex
             зАПУСКЗАПРЕЩЕНЭкраннаяСМСИЗвонокToolStripMenuItem.Text = "ENGINE START DENIED - Push SMS and Call";
             зАПУСКЗАПРЕЩЕНЭкраннаяСМСИКороткийЗвонокToolStripMenuItem.Text = "ENGINE START DENIED - Push SMS and Short call";
 
-
-
-
             подогревательВключенToolStripMenuItem.Text = "HEATER ON notice";
             пОДОГРЕВАТЕЛЬВКЛЮЧЕНВыключеноToolStripMenuItem.Text = "HEATER ON - OFF";
             пОДОГРЕВАТЕЛЬВКЛЮЧЕНСМСToolStripMenuItem.Text = "HEATER ON - SMS";
@@ -1682,8 +1638,6 @@ namespace AlraNex
             рЕЖИМСНЯТОСОХРАНЫЭкраннаяСМСИЗвонокToolStripMenuItem.Text = "DISARMED MODE - Push SMS and Call";
             рЕЖИМСНЯТОСОХРАНЫЭкраннаяСМСИКороткийЗвонокToolStripMenuItem.Text = "DISARMED MODE - Push SMS and Short call";
 
-
-
             невозможноВстатьВОхрануToolStripMenuItem.Text = "ARMED MODE DENIED notice";
             // The armed-mode-denied options are controls numbered 1 to 9 under one base name. The
             // number follows the order of the delivery options listed above.
@@ -1697,8 +1651,6 @@ namespace AlraNex
             нЕВОЗМОЖНОВСТАТЬВОХРАНУToolStripMenuItem8.Text = "ARMED MODE DENIED - Push SMS and Call";
             нЕВОЗМОЖНОВСТАТЬВОХРАНУToolStripMenuItem9.Text = "ARMED MODE DENIED - Push SMS and Short Call";
 
-
-
             периметрПриПостановкеВОхрануToolStripMenuItem.Text = "PERIMETER IS OPEN notice";
             оТКРЫТПЕРИМЕТРВыключеноToolStripMenuItem.Text = "PERIMETER IS OPEN - OFF";
             оТКРЫТПЕРИМЕТРSMSToolStripMenuItem.Text = "PERIMETER IS OPEN - SMS";
@@ -1709,8 +1661,6 @@ namespace AlraNex
             оТКРЫТПЕРИМЕТРSMSИКороткийЗвонокToolStripMenuItem.Text = "PERIMETER IS OPEN - SMS and Short call";
             оТКРЫТПЕРИМЕТРЭкраннаяSMSИЗвонокToolStripMenuItem.Text = "PERIMETER IS OPEN - Push SMS and Call";
             оТКРЫТПЕРИМЕТРЭкраннаяSMSИКороткийЗвонокToolStripMenuItem.Text = "PERIMETER IS OPEN - Push SMS and Short Call";
-
-
 
             блокировкаВключенаToolStripMenuItem.Text = "ENGINE BLOCKED notice";
             бЛОКИРОВКАВКЛЮЧЕНАВыключеноToolStripMenuItem.Text = "ENGINE BLOCKED - OFF";
@@ -1745,10 +1695,6 @@ namespace AlraNex
             нИЗКИЙУРОВЕНЬНАПРЯЖЕНИЯСМСИКороткийЗвонокToolStripMenuItem.Text = "WARNING: LOW BATTERY - SMS and Short call";
             нИЗКИЙУРОВЕНЬНАПРЯЖЕНИЯЭкраннаяСМСИЗвонокToolStripMenuItem.Text = "WARNING: LOW BATTERY - Push SMS and Call";
             нИЗКИЙУРОВЕНЬНАПРЯЖЕНИЯЭкраннаяСМСИКороткийЗвонокToolStripMenuItem.Text = "WARNING: LOW BATTERY - Push SMS and Short call";
-
-
-
-
 
             //Подогреватель
             наличиеToolStripMenuItem.Text = "Optional heater";
@@ -1881,12 +1827,6 @@ namespace AlraNex
             времяПоискаМетки25СекундToolStripMenuItem.Text = "Signal verification time: 25 seconds";
             времяПоискаМетки30СекундToolStripMenuItem.Text = "Signal verification time: 30 seconds";
 
-
-
-
-
-
-
             запуститьДвигательToolStripMenuItem.Text = "Start Engine";
             остановитьДвигательToolStripMenuItem.Text = "Stop Engine";
             включитьПодогревательToolStripMenuItem.Text = "Activate Heater";
@@ -1932,8 +1872,6 @@ namespace AlraNex
             архивПрошивокCANToolStripMenuItem.Text = "CAN firmware arhive";
             оПрограммеToolStripMenuItem1.Text = "About";
 
-
-
             // Buttons and labels outside the menus are relabelled here too. Any control not listed
             // in this handler keeps the text it had before.
             button2.Text = "Enter car's number";
@@ -1960,8 +1898,5 @@ namespace AlraNex
         }
 
         #endregion
-
-
-
     }
 }

@@ -8,7 +8,6 @@ namespace AlraNex
     {
         protected override void WndProc(ref Message m)
         {
-
             // Device-change messages are passed to the HID helper before the base handler, so plug
             // and unplug events are seen even if the base class acts on them too.
             bool attached = a_usbHidCommunication.isDeviceAttached();
@@ -24,16 +23,7 @@ namespace AlraNex
 
         private void wwwwwww(object sender, EventArgs e)    
         {
-
         }
-
-
-
-
-
-
-
-
 
         /// <summary>
         /// Recursively turns AutoClose back on for an item and every nested submenu, hiding any
@@ -64,8 +54,6 @@ namespace AlraNex
                     }
                     i = (i + 1);
                 }
-
-
             }
         }
 
@@ -89,8 +77,6 @@ namespace AlraNex
                     }
                     i = (i + 1);
                 }
-
-
             }
         }
 
@@ -136,47 +122,38 @@ namespace AlraNex
 
         private void groupBox3_Enter(object sender, EventArgs e)
         {
-
         }
 
         private void textBox1_TextChanged(object sender, EventArgs e)
         {
-
         }
 
         private void label54_Click(object sender, EventArgs e)
         {
-
         }
 
         private void toolStripStatusLabel1_Click(object sender, EventArgs e)
         {
-
         }
 
         private void label128_Click(object sender, EventArgs e)
         {
-
         }
 
         private void label127_Click(object sender, EventArgs e)
         {
-
         }
 
         private void label121_Click(object sender, EventArgs e)
         {
-
         }
 
         private void menuStrip1_ItemClicked(object sender, ToolStripItemClickedEventArgs e)
         {
-
         }
 
         private void menuStrip1_MenuActivate(object sender, EventArgs e)
         {
-
         }
 
         private void menuStrip1_MenuDeactivate(object sender, EventArgs e)
@@ -253,7 +230,6 @@ namespace AlraNex
 
         private void загрузитьГолосДиктораToolStripMenuItem_Click(object sender, EventArgs e)
         {
-
         }
 
         /// <summary>
@@ -298,12 +274,10 @@ namespace AlraNex
 
         private void button1_Click_1(object sender, EventArgs e)
         {
-
         }
 
         private void button3_Click(object sender, EventArgs e)
         {
-
         }
 
         private void button4_Click(object sender, EventArgs e)
@@ -336,7 +310,6 @@ namespace AlraNex
         }
         private void button1_Click_2(object sender, EventArgs e)
         {
-
         }
 
         private void button2_Click_1(object sender, EventArgs e)
@@ -349,7 +322,6 @@ namespace AlraNex
 
         private void button3_Click_2(object sender, EventArgs e)
         {
-
         }
 
         /// <summary>
@@ -376,22 +348,18 @@ namespace AlraNex
 
         private void задатьПервыйНомерАбонентапоУмолчаниюПустотаToolStripMenuItem_Click(object sender, EventArgs e)
         {
-
         }
 
         private void голосовоеОповещениеВРоумингеToolStripMenuItem_Click(object sender, EventArgs e)
         {
-
         }
 
         private void uSSDЗапросToolStripMenuItem_Click(object sender, EventArgs e)
         {
-
         }
 
         private void сМСОповещениеВРоумингеToolStripMenuItem_Click(object sender, EventArgs e)
         {
-
         }
     }
 }

@@ -167,7 +167,6 @@ namespace AlraNex
 
 		private void button2_Click(object sender, EventArgs e)
 		{
-
 		}
 	}
 }

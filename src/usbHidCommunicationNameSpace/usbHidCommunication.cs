@@ -127,8 +127,6 @@ namespace usbHidCommunicationNameSpace
 			return deviceAttachedButBroken;
 		}
 
-
-		
 		/// <summary>
 		/// Cancels pending I/O on both handles before closing them; does nothing unless attached,
 		/// so repeat calls are harmless.
